@@ -1,6 +1,6 @@
 using ParameterTransfer.Controller;
+using ParameterTransfer.MultiLanguage;
 using ParameterTransfer.Properties;
-using ParameterTransfer.Util;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -65,7 +65,7 @@ namespace ParameterTransfer.Frame
 		{
 			if (this.InputNull())
 			{
-				MessageBox.Show("NullInput");
+				MultiLanguageBunble.ShowMessage("NullInput");
 				return;
 			}
 			if (!this.ValuesInRange())
@@ -84,7 +84,7 @@ namespace ParameterTransfer.Frame
 		{
 			if (this.InputNull())
 			{
-				MessageBox.Show("NullInput");
+				MultiLanguageBunble.ShowMessage("NullInput");
 				return;
 			}
 			// Apply validates but keeps the dialog open.
@@ -150,7 +150,7 @@ namespace ParameterTransfer.Frame
 					// Stops at the first out-of-range box and names it by its Tag.
 					if (num < DeviceParameterSettingForm.MinValues[i] || num > DeviceParameterSettingForm.MaxValues[i])
 					{
-						MessageBox.Show(this.CurrentTextBoxes[i].Tag.ToString() + "NotInRange");
+						MessageBox.Show(this.CurrentTextBoxes[i].Tag.ToString() + MultiLanguageBunble.GetString("NotInRange"));
 						result = false;
 						return result;
 					}
@@ -159,7 +159,7 @@ namespace ParameterTransfer.Frame
 			}
 			catch
 			{
-				MessageBox.Show("InvalidInput");
+				MultiLanguageBunble.ShowMessage("InvalidInput");
 				result = false;
 			}
 			return result;
