@@ -73,10 +73,10 @@ namespace ParameterTransfer.Frame
         private void timer_Tick(object sender, EventArgs e)
         {
             //显示本地时间
-            this.localDateDateTimePicker.Text = DateTime.Now.ToLongDateString();
+            this.localDateDateTimePicker.Value = DateTime.Now;
             // This runs every 1000 ms while the timer is enabled, overwriting any hand-entered
             // value. It only stops when the user switches to manual mode.
-            this.localTimeDateTimePicker.Text = DateTime.Now.ToLongTimeString();
+            this.localTimeDateTimePicker.Value = DateTime.Now;
         }
 
         /// <summary>

@@ -335,7 +335,7 @@ namespace ParameterTransfer.Model.Data
         public string[] GetDisplayArray()
         {
             // The order of this array is the display column order and differs from the register
-            // order; mode1Period1 to 3 use the full ToString, date included.
+            // order.
             return new string[] { 
                 controlMode.ToString(), 
                 turnOnTime1.ToLongTimeString(),
@@ -350,9 +350,9 @@ namespace ParameterTransfer.Model.Data
                 mode2Period2.ToShortTimeString(),
                 mode2Period3.ToShortTimeString(),
                 nightTime.ToShortTimeString(),
-                mode1Period1.ToString(),
-                mode1Period2.ToString(),
-                mode1Period3.ToString(),
+                mode1Period1.ToShortTimeString(),
+                mode1Period2.ToShortTimeString(),
+                mode1Period3.ToShortTimeString(),
                 manualCurPercentage.ToString(),
                 mode1CurPercentage1.ToString(),
                 mode1CurPercentage2.ToString(),
