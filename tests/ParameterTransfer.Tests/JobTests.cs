@@ -356,5 +356,24 @@ namespace ParameterTransfer.Tests
                 Assert.Equal("设备中没有数据。", Text("NoData"));
             }
         }
+
+        [Fact]
+        public void EveryTextKeyTheCodeUses_ResolvesInBothLanguages()
+        {
+            string[] keys = "ReadFailed WriteFailed Downloading Downloaded DownloadFailed Writing Writed WriteFailedRetry Clearing Cleared ClearFailed Exported ExportFailed Imported ImportFailed ModbusError Timeout OtherError DeviceModel CrcError NoData VoltCompensation Manually LocalTime NullInput NotInRange InvalidInput Turn-OnVoltage Turn-OffVoltage TurnOnDelay Turn-OnDelay Turn-OffDalay LEDRatedCurrent OpenPort ClosePort OpenPortFailed"
+                .Split(' ').Concat(Model.Data.ParameterTransfer.BatteryType).ToArray();
+            string[] chinese = keys.Select(Text).ToArray();
+            MultiLanguageBunble.ChangeCulture(MultiLanguageBunble.English);
+            try
+            {
+                string[] english = keys.Select(Text).ToArray();
+                Assert.All(chinese.Concat(english), t => Assert.False(string.IsNullOrEmpty(t)));
+                Assert.NotEqual(chinese, english);
+            }
+            finally
+            {
+                MultiLanguageBunble.ChangeCulture(MultiLanguageBunble.Chinese);
+            }
+        }
     }
 }
