@@ -26,17 +26,19 @@ namespace ParameterTransfer
             List<string> list = new List<string>();
             List<object[]> list2 = new List<object[]>();
             // The file name is relative, so it resolves against the current directory.
-            StreamReader sr = new StreamReader(SettingsFileName);
-            string line;
-            while ((line = sr.ReadLine()) != null)
+            using (StreamReader sr = new StreamReader(SettingsFileName))
             {
-                // Each line needs at least three comma fields, model name, a string and a boolean;
-                // with fewer fields s[1] or s[2] throws, and Convert.ToBoolean accepts only "True"
-                // or "False" text.
-                object[] s = StringSlices(line);
-                list.Add(s[0].ToString());
-                object[] o = new object[] { s[1].ToString(), Convert.ToBoolean(s[2]) };
-                list2.Add(o);
+                string line;
+                while ((line = sr.ReadLine()) != null)
+                {
+                    // Each line needs at least three comma fields, model name, a string and a
+                    // boolean; with fewer fields s[1] or s[2] throws, and Convert.ToBoolean accepts
+                    // only "True" or "False" text.
+                    object[] s = StringSlices(line);
+                    list.Add(s[0].ToString());
+                    object[] o = new object[] { s[1].ToString(), Convert.ToBoolean(s[2]) };
+                    list2.Add(o);
+                }
             }
             table = list2.ToArray();
             return list.ToArray();

@@ -314,23 +314,23 @@ namespace ParameterTransfer.Controller {
         /// <param name="path">导入文件的路径</param>
         public void ImportData(String path) {
             try {
-                var reader = new StreamReader(path);
-                // An empty file gives a null first line, which makes the setter throw and lands in
-                // the catch.
-                model.DeviceModel = reader.ReadLine();
-                mainForm.SetDeviceModel(model.DeviceModel);
-                var list = new List<DataUnit>();
-                String str;
-                while ((str = reader.ReadLine()) != null) {
-                    // A blank or malformed line throws and aborts the whole import. Partially set
-                    // state, such as the model name, is kept.
-                    list.Add(FormatedString2DataUnit(str));
+                using (var reader = new StreamReader(path)) {
+                    // An empty file gives a null first line, which makes the setter throw and lands
+                    // in the catch.
+                    model.DeviceModel = reader.ReadLine();
+                    mainForm.SetDeviceModel(model.DeviceModel);
+                    var list = new List<DataUnit>();
+                    String str;
+                    while ((str = reader.ReadLine()) != null) {
+                        // A blank or malformed line throws and aborts the whole import. Partially
+                        // set state, such as the model name, is kept.
+                        list.Add(FormatedString2DataUnit(str));
+                    }
+                    // Assigning the table re-initializes all three data groups and recomputes their
+                    // Selected flags.
+                    model.DataTable = list.ToArray();
+                    mainForm.SetControlChecked(DataSelected);
                 }
-                // Assigning the table re-initializes all three data groups and recomputes their
-                // Selected flags.
-                model.DataTable = list.ToArray();
-                mainForm.SetControlChecked(DataSelected);
-                reader.Close();
                 CommonMultiLanguage.ShowMessage("Imported");
             }
             catch {

@@ -485,9 +485,8 @@ namespace ParameterTransfer.Frame
             get
             {
                 // The rated current is always required. The four light fields are required only
-                // for lightControlRadioButton, but InputInRange parses them whenever
-                // lightCtrlPanel is enabled, which includes mode1 and mode2. An empty one there
-                // ends in InvalidInput.
+                // for lightControlRadioButton, but InputInRange parses them in every mode, so an
+                // empty one in any other mode ends in InvalidInput.
                 if (ledRatedCurTextBox.Text == "") return true;
                 if (lightControlRadioButton.Checked)
                 {
@@ -511,16 +510,15 @@ namespace ParameterTransfer.Frame
                     MessageBox.Show(MultiLanguageBunble.GetString(ledRatedCurTextBox.Tag.ToString()) + MultiLanguageBunble.GetString("NotInRange"));
                     return false;
                 }
-                if (lightCtrlPanel.Enabled)
+                // WriteOperationArray converts these four boxes in every mode, so they are checked
+                // in every mode.
+                for (int i = 0; i < 4; i++)
                 {
-                    for (int i = 0; i < 4; i++)
+                    double param = Convert.ToDouble(displayControl[i + 4].Text);
+                    if (param < MinValue[i] || param > MaxValue[i])
                     {
-                        double param = Convert.ToDouble(displayControl[i + 4].Text);
-                        if (param < MinValue[i] || param > MaxValue[i])
-                        {
-                            MessageBox.Show(MultiLanguageBunble.GetString(displayControl[i + 4].Tag.ToString()) + MultiLanguageBunble.GetString("NotInRange"));
-                            return false;
-                        }
+                        MessageBox.Show(MultiLanguageBunble.GetString(displayControl[i + 4].Tag.ToString()) + MultiLanguageBunble.GetString("NotInRange"));
+                        return false;
                     }
                 }
                 return true;
@@ -617,7 +615,8 @@ namespace ParameterTransfer.Frame
                 Array.Resize<byte>(ref TxData2, m);
                 TxData.CopyTo(TxData2, m - TxData.Length);
                 // A 120-byte reply is recognised only when p is 120 and exactly that many bytes
-                // have accumulated. m returns to 0 only when one of these branches matches.
+                // have accumulated. m returns to 0 when one of these branches matches, or when more
+                // bytes have come than either reply holds.
                 if (m == p && p == 120)
                 {
                     byte[] ccc = new byte[p - 2];
@@ -755,8 +754,12 @@ namespace ParameterTransfer.Frame
                     if (bbb[0] == cc[1] && bbb[1] == cc[0])
                     {
                         // deviceID changes only when the CRC matches.
-                        deviceID = System.Convert.ToInt32(TxData[2]);
+                        deviceID = System.Convert.ToInt32(TxData2[2]);
                     }
+                    m = 0;
+                }
+                else if (m > p && m > q)
+                {
                     m = 0;
                 }
             }));

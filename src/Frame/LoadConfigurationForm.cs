@@ -313,18 +313,19 @@ namespace ParameterTransfer.Frame
         {
             try
             {
-                if (lightCtrlPanel.Enabled)
+                for (int i = 0; i < 4; i++)
                 {
-                    for (int i = 0; i < 4; i++)
+                    // Outside the light-control modes an empty box is sent as 0, but any other
+                    // text is converted by WriteOperationArray, so it is checked in every mode.
+                    if (!lightCtrlPanel.Enabled && displayControl[i + 4].Text == "")
+                        continue;
+                    // Text such as "." or "1.2.3" gets past the key filter but throws here,
+                    // landing in the catch.
+                    double data = Convert.ToDouble(displayControl[i + 4].Text);
+                    if (data < MinValue[i] || data > MaxValue[i])
                     {
-                        // Text such as "." or "1.2.3" gets past the key filter but throws here,
-                        // landing in the catch.
-                        double data = Convert.ToDouble(displayControl[i + 4].Text);
-                        if (data < MinValue[i] || data > MaxValue[i])
-                        {
-                            MessageBox.Show(MultiLanguageBunble.GetString(displayControl[i + 4].Tag.ToString()) + MultiLanguageBunble.GetString("NotInRange"));
-                            return false;
-                        }
+                        MessageBox.Show(MultiLanguageBunble.GetString(displayControl[i + 4].Tag.ToString()) + MultiLanguageBunble.GetString("NotInRange"));
+                        return false;
                     }
                 }
                 return true;
@@ -424,8 +425,10 @@ namespace ParameterTransfer.Frame
 
         /// <summary>
         /// This runs on the serial port's thread. m counts bytes across chunks, and a reply is
-        /// handled only when m reaches exactly p (parameter reply) or q (address reply). Invoke
-        /// waits for the UI thread, so m is reset there before the next chunk is read.
+        /// handled only when m reaches exactly p (parameter reply) or q (address reply). Five
+        /// bytes that fail the CRC are kept while a longer parameter reply is awaited, as they may
+        /// begin it, and bytes past both lengths are dropped. Invoke waits for the UI thread, so
+        /// m is reset there before the next chunk is read.
         /// </summary>
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -585,7 +588,15 @@ namespace ParameterTransfer.Frame
                         // Later requests from button1 use this address. Until a valid reply
                         // arrives it stays 1.
                         deviceID = Convert.ToInt32(TxData2[2]);
+                        m = 0;
                     }
+                    else if (m > p)
+                    {
+                        m = 0;
+                    }
+                }
+                else if (m > p && m > q)
+                {
                     m = 0;
                 }
             }));

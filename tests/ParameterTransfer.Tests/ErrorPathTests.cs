@@ -81,6 +81,10 @@ namespace ParameterTransfer.Tests
                              Enter<LoadConfigurationForm>(session, form => Ui.Get<RadioButton>(form, "lightControlRadioButton").Checked = true,
                                                           "turnOnVoltTextBox", "", "35", "1.2.3", "12"));
                 Assert.Contains(session.Model.LoadConfig.DataUnits, u => u.Address == 0x9023 && u.Value == 1200);
+                // Text left in a box of the light-control panel is still written in the other modes.
+                Assert.Equal(new[] { Text("InvalidInput") },
+                             Enter<LoadConfigurationForm>(session, form => Ui.Get<RadioButton>(form, "timingRadioButton").Checked = true,
+                                                          "turnOnVoltTextBox", "1.2.3", "12"));
             }
         }
 
@@ -93,6 +97,9 @@ namespace ParameterTransfer.Tests
                 Assert.Equal(new[] { Text("NullInput"), Text("LEDRatedCurrent") + Text("NotInRange"), Text("InvalidInput") },
                              Enter<LedLoadConfigurationForm>(session, form => { }, "ledRatedCurTextBox", "", "0", "1..2", "2.5"));
                 Assert.Equal("2.5", session.Model.LedLoadConfig.GetDisplayArray()[26]);
+                Assert.Equal(new[] { Text("InvalidInput") },
+                             Enter<LedLoadConfigurationForm>(session, form => Ui.Get<RadioButton>(form, "timingRadioButton").Checked = true,
+                                                             "turnOnVoltTextBox", "1.2.3", "12"));
             }
         }
 
