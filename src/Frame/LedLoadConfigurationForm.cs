@@ -62,34 +62,33 @@ namespace ParameterTransfer.Frame
                     // Windows allows only one open handle per COM port.
                     port.Close();
                     serialPort1.Open();
-                    // a is 8 bytes long but only six are set. The two trailing zero bytes are
-                    // still covered by the CRC and sent, so the frame is 10 bytes.
-                    int i = 8;
-                    byte[] a = new byte[i];
+                    // DataToSend is 8 bytes long but only six are set. The two trailing zero bytes
+                    // are still covered by the CRC and sent, so the frame is 10 bytes.
+                    int WriteLength = 8;
+                    byte[] DataToSend = new byte[WriteLength];
 
-                    a[0] = Convert.ToByte(0xf8);
-                    a[1] = Convert.ToByte(0x45);
-                    a[2] = Convert.ToByte(0x00);
-                    a[3] = Convert.ToByte(0x01);
-                    a[4] = Convert.ToByte(0x01);
-                    a[5] = Convert.ToByte(0xf8);
-                    // q must hold the expected reply length before the write, since the reply can
-                    // arrive as soon as the request is out.
-                    q = 5;
-                    byte[] tempString = new byte[i + 2];
-                    byte[] aa = new byte[2];
-                    aa = CRC16_C(a);
+                    DataToSend[0] = Convert.ToByte(0xf8);
+                    DataToSend[1] = Convert.ToByte(0x45);
+                    DataToSend[2] = Convert.ToByte(0x00);
+                    DataToSend[3] = Convert.ToByte(0x01);
+                    DataToSend[4] = Convert.ToByte(0x01);
+                    DataToSend[5] = Convert.ToByte(0xf8);
+                    // addressReplyLength must hold the expected reply length before the write,
+                    // since the reply can arrive as soon as the request is out.
+                    addressReplyLength = 5;
+                    byte[] FrameToSend = new byte[WriteLength + 2];
+                    byte[] CrcToSend = CRC16_C(DataToSend);
 
-                    for (int j = 0; j < i; j++)
+                    for (int j = 0; j < WriteLength; j++)
                     {
-                        tempString[j] = a[j];
+                        FrameToSend[j] = DataToSend[j];
                     }
 
                     // The CRC goes out low byte first, then high byte.
-                    tempString[i] = aa[1];
-                    tempString[i + 1] = aa[0];
+                    FrameToSend[WriteLength] = CrcToSend[1];
+                    FrameToSend[WriteLength + 1] = CrcToSend[0];
 
-                    serialPort1.Write(tempString.ToArray<byte>(), 0, i + 2);
+                    serialPort1.Write(FrameToSend.ToArray<byte>(), 0, WriteLength + 2);
 
                 }
                 catch
@@ -549,7 +548,6 @@ namespace ParameterTransfer.Frame
                 turnOffDelayTextBox.Text = "0";
             }
         }
-        private byte[] TxData1 = new byte[0];
         private byte[] TxData2 = new byte[0];
         private int deviceID = 1;
 
@@ -561,7 +559,6 @@ namespace ParameterTransfer.Frame
         public byte[] CRC16_C(byte[] data)
         {
             byte CRC16Lo, CRC16Hi, CL, CH, SaveHi, SaveLo;
-            int Flag;
             CRC16Lo = 0xFF;
             CRC16Hi = 0xFF;
             CL = 0x01;
@@ -569,7 +566,7 @@ namespace ParameterTransfer.Frame
             foreach (byte b in data)
             {
                 CRC16Lo = (byte)(CRC16Lo ^ b); //每一个数据与CRC寄存器进行异或 
-                for (Flag = 0; Flag <= 7; Flag++)
+                for (int i = 0; i <= 7; i++)
                 {
                     // The pre-shift values are kept because both the carry from the high byte into
                     // the low byte and the LSB test must see the register before it moves.
@@ -587,13 +584,12 @@ namespace ParameterTransfer.Frame
                 }
             }
             //两位byte 高低位相反
-            byte[] byte1 = new byte[] { CRC16Hi, CRC16Lo };
-            return byte1;
+            return new byte[] { CRC16Hi, CRC16Lo };
         }
 
-        int m = 0;
-        int p = 0;
-        int q = 0;
+        int receivedLength = 0;
+        int parameterReplyLength = 0;
+        int addressReplyLength = 0;
         bool controllerType = false;
         private SerialPort portNew;
 
@@ -603,38 +599,38 @@ namespace ParameterTransfer.Frame
         /// </summary>
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            int w = serialPort1.BytesToRead;
-            byte[] TxData = new byte[w];
-            serialPort1.Read(TxData, 0, w);
-            m += w;
+            int dataLen = serialPort1.BytesToRead;
+            byte[] TxData = new byte[dataLen];
+            serialPort1.Read(TxData, 0, dataLen);
+            receivedLength += dataLen;
             this.Invoke(new EventHandler(delegate
             {
 
-                // TxData2 is resized to m, so it holds exactly the bytes received since the last
-                // matched frame. Each chunk is appended at its end.
-                Array.Resize<byte>(ref TxData2, m);
-                TxData.CopyTo(TxData2, m - TxData.Length);
-                // A 120-byte reply is recognised only when p is 120 and exactly that many bytes
-                // have accumulated. m returns to 0 when one of these branches matches, or when more
-                // bytes have come than either reply holds.
-                if (m == p && p == 120)
+                // TxData2 is resized to receivedLength, so it holds exactly the bytes received
+                // since the last matched frame. Each chunk is appended at its end.
+                Array.Resize<byte>(ref TxData2, receivedLength);
+                TxData.CopyTo(TxData2, receivedLength - TxData.Length);
+                // A 120-byte reply is recognised only when parameterReplyLength is 120 and exactly
+                // that many bytes have accumulated. receivedLength returns to 0 when one of these
+                // branches matches, or when more bytes have come than either reply holds.
+                if (receivedLength == parameterReplyLength && parameterReplyLength == 120)
                 {
-                    byte[] ccc = new byte[p - 2];
+                    byte[] ReplyBody = new byte[parameterReplyLength - 2];
 
                     for (int i = 0; i < TxData2.Length - 2; i++)
                     {
-                        ccc[i] = TxData2[i];
+                        ReplyBody[i] = TxData2[i];
                     }
-                    byte[] cc = new byte[2];
+                    byte[] ReplyCrc = new byte[2];
 
-                    // The last two bytes are the CRC, low byte first. That is why bbb[0] (high) is
-                    // compared with cc[1] and bbb[1] (low) with cc[0].
-                    cc[0] = TxData2[TxData2.Length - 2];
-                    cc[1] = TxData2[TxData2.Length - 1];
+                    // The last two bytes are the CRC, low byte first. That is why ExpectedCrc[0]
+                    // (high) is compared with ReplyCrc[1] and ExpectedCrc[1] (low) with
+                    // ReplyCrc[0].
+                    ReplyCrc[0] = TxData2[TxData2.Length - 2];
+                    ReplyCrc[1] = TxData2[TxData2.Length - 1];
 
-                    byte[] bbb = new byte[2];
-                    bbb = CRC16_C(ccc);
-                    if (bbb[0] == cc[1] && bbb[1] == cc[0])
+                    byte[] ExpectedCrc = CRC16_C(ReplyBody);
+                    if (ExpectedCrc[0] == ReplyCrc[1] && ExpectedCrc[1] == ReplyCrc[0])
                     {
                         // Fields are big-endian byte pairs at fixed offsets in the 120-byte reply.
                         // Voltages are hundredths: 0x04,0xB0 is 1200, which shows as "12.00".
@@ -709,58 +705,57 @@ namespace ParameterTransfer.Frame
                         }
                         MessageBox.Show("读取成功");
                     }
-                    // m is reset whether or not the CRC matched, so a bad frame is dropped and the
-                    // next bytes start a new frame.
-                    m = 0;
+                    // receivedLength is reset whether or not the CRC matched, so a bad frame is
+                    // dropped and the next bytes start a new frame.
+                    receivedLength = 0;
                 }
-                else if (m == p && p == 13)
+                else if (receivedLength == parameterReplyLength && parameterReplyLength == 13)
                 {
                     // A 13-byte reply only confirms its CRC; no field is applied.
-                    byte[] ccc = new byte[p - 2];
+                    byte[] ReplyBody = new byte[parameterReplyLength - 2];
 
                     for (int i = 0; i < TxData2.Length - 2; i++)
                     {
-                        ccc[i] = TxData2[i];
+                        ReplyBody[i] = TxData2[i];
                     }
-                    byte[] cc = new byte[2];
+                    byte[] ReplyCrc = new byte[2];
 
-                    cc[0] = TxData2[TxData2.Length - 2];
-                    cc[1] = TxData2[TxData2.Length - 1];
+                    ReplyCrc[0] = TxData2[TxData2.Length - 2];
+                    ReplyCrc[1] = TxData2[TxData2.Length - 1];
 
-                    byte[] bbb = new byte[2];
-                    bbb = CRC16_C(ccc);
-                    if (bbb[0] == cc[1] && bbb[1] == cc[0])
+                    byte[] ExpectedCrc = CRC16_C(ReplyBody);
+                    if (ExpectedCrc[0] == ReplyCrc[1] && ExpectedCrc[1] == ReplyCrc[0])
                     {
                         MessageBox.Show("读取成功");
                     }
-                    m = 0;
+                    receivedLength = 0;
                 }
-                else if (m == q)
+                else if (receivedLength == addressReplyLength)
                 {
-                    // q was set to 5 in the constructor before the request went out.
-                    byte[] ccc = new byte[q - 2];
+                    // addressReplyLength was set to 5 in the constructor before the request went
+                    // out.
+                    byte[] ReplyBody = new byte[addressReplyLength - 2];
 
                     for (int i = 0; i < TxData2.Length - 2; i++)
                     {
-                        ccc[i] = TxData2[i];
+                        ReplyBody[i] = TxData2[i];
                     }
-                    byte[] cc = new byte[2];
+                    byte[] ReplyCrc = new byte[2];
 
-                    cc[0] = TxData2[TxData2.Length - 2];
-                    cc[1] = TxData2[TxData2.Length - 1];
+                    ReplyCrc[0] = TxData2[TxData2.Length - 2];
+                    ReplyCrc[1] = TxData2[TxData2.Length - 1];
 
-                    byte[] bbb = new byte[2];
-                    bbb = CRC16_C(ccc);
-                    if (bbb[0] == cc[1] && bbb[1] == cc[0])
+                    byte[] ExpectedCrc = CRC16_C(ReplyBody);
+                    if (ExpectedCrc[0] == ReplyCrc[1] && ExpectedCrc[1] == ReplyCrc[0])
                     {
                         // deviceID changes only when the CRC matches.
                         deviceID = System.Convert.ToInt32(TxData2[2]);
                     }
-                    m = 0;
+                    receivedLength = 0;
                 }
-                else if (m > p && m > q)
+                else if (receivedLength > parameterReplyLength && receivedLength > addressReplyLength)
                 {
-                    m = 0;
+                    receivedLength = 0;
                 }
             }));
         }

@@ -20,9 +20,9 @@ namespace ParameterTransfer.Frame
         /// </summary>
         private static readonly double[] MaxValue = new double[] { 34, 99, 34, 99 }; 
         private readonly TransController controller;
-        private int m;    //接收数据长度
-        private int p;    //期望数据长度
-        private int q; 
+        private int receivedLength;    //接收数据长度
+        private int parameterReplyLength;    //期望数据长度
+        private int addressReplyLength; 
         private SerialPort portNew;
         bool controllerType = false;
 
@@ -106,7 +106,6 @@ namespace ParameterTransfer.Frame
                 return turnOnOffAndDelay;
             }
         }
-        byte[] TxData1 = new byte[] { };
         byte[] TxData2 = new byte[] { };
 
         private int deviceID = 1;
@@ -147,21 +146,21 @@ namespace ParameterTransfer.Frame
                     DataToSend[3] = Convert.ToByte(1);
                     DataToSend[4] = Convert.ToByte(1);
                     DataToSend[5] = Convert.ToByte(248);
-                    // q is the length of the expected reply to this request, CRC included.
-                    q = 5;
+                    // addressReplyLength is the length of the expected reply to this request, CRC
+                    // included.
+                    addressReplyLength = 5;
 
-                    byte[] Readwritebyte2 = new byte[WriteLength + 2];
-                    byte[] DataToSend1 = new byte[2];
-                    DataToSend1 = CRC16_C(DataToSend);
+                    byte[] FrameToSend = new byte[WriteLength + 2];
+                    byte[] CrcToSend = CRC16_C(DataToSend);
                     for (int a = 0; a < WriteLength; a++)
                     {
-                        Readwritebyte2[a] = DataToSend[a];
+                        FrameToSend[a] = DataToSend[a];
                     }
                     // The frame carries the CRC low byte first, so element 1 of the result goes
                     // before element 0.
-                    Readwritebyte2[WriteLength] = DataToSend1[1];
-                    Readwritebyte2[WriteLength + 1] = DataToSend1[0];
-                    serialPort1.Write(Readwritebyte2.ToArray(), 0, WriteLength + 2);
+                    FrameToSend[WriteLength] = CrcToSend[1];
+                    FrameToSend[WriteLength + 1] = CrcToSend[0];
+                    serialPort1.Write(FrameToSend.ToArray(), 0, WriteLength + 2);
                 }
                 catch
                 {
@@ -365,70 +364,69 @@ namespace ParameterTransfer.Frame
                 DataToSend[3] = Convert.ToByte(0x1E);
                 DataToSend[4] = Convert.ToByte(0x00);
                 DataToSend[5] = Convert.ToByte(0x4D);
-                // p must be set before the request goes out, since DataReceived compares against
-                // it on another thread as soon as bytes arrive. It is the full reply length,
-                // including the two CRC bytes.
+                // parameterReplyLength must be set before the request goes out, since DataReceived
+                // compares against it on another thread as soon as bytes arrive. It is the full
+                // reply length, including the two CRC bytes.
                 if (controllerType)
                 {
-                    p = 63;
+                    parameterReplyLength = 63;
                 }
                 else
                 {
-                    p = 71;
+                    parameterReplyLength = 71;
                 }
-                byte[] Readwritebyte2 = new byte[WriteLength + 2];
-                byte[] DataToSend1 = new byte[2];
-                DataToSend1 = CRC16_C(DataToSend);
+                byte[] FrameToSend = new byte[WriteLength + 2];
+                byte[] CrcToSend = CRC16_C(DataToSend);
                 for (int a = 0; a < WriteLength; a++)
                 {
-                    Readwritebyte2[a] = DataToSend[a];
+                    FrameToSend[a] = DataToSend[a];
                 }
-                Readwritebyte2[WriteLength] = DataToSend1[1];
-                Readwritebyte2[WriteLength + 1] = DataToSend1[0];
-                serialPort1.Write(Readwritebyte2.ToArray(), 0, WriteLength + 2);
+                FrameToSend[WriteLength] = CrcToSend[1];
+                FrameToSend[WriteLength + 1] = CrcToSend[0];
+                serialPort1.Write(FrameToSend.ToArray(), 0, WriteLength + 2);
             }
             catch
             {
             }
         }
         /// <summary>
-        /// Despite the names, LCRHi holds the low byte of the CRC register and LCRLo the high byte.
-        /// Each input byte is XORed into LCRHi, and the bit shifted out of LCRLo carries into bit 7
-        /// of LCRHi. This is CRC-16 with start value 0xFFFF and reflected polynomial 0xA001, as in
-        /// Modbus RTU. The result comes back as {high, low}, so "123456789" gives {0x4B, 0x37}.
+        /// LCRLo holds the low byte of the CRC register and LCRHi the high byte. Each input byte is
+        /// XORed into LCRLo, and the bit shifted out of LCRHi carries into bit 7 of LCRLo. This is
+        /// CRC-16 with start value 0xFFFF and reflected polynomial 0xA001, as in Modbus RTU. The
+        /// result comes back as {high, low}, so "123456789" gives {0x4B, 0x37}.
         /// </summary>
         public byte[] CRC16_C(byte[] data)
         {
-            byte LCRHi = 0xFF, LCRLo = 0xFF, temp_b, temp_c;
-            const byte POLY16_H = 0x01, POLY16_L = 0xA0;
+            byte LCRLo = 0xFF, LCRHi = 0xFF, SaveLo, SaveHi;
+            const byte POLY16_L = 0x01, POLY16_H = 0xA0;
             foreach (byte b in data)
             {
-                LCRHi ^= b;
+                LCRLo ^= b;
                 for (int i = 0; i <= 7; i++)
                 {
-                    temp_c = LCRLo;
-                    temp_b = LCRHi;
-                    LCRLo >>= 1;
+                    SaveHi = LCRHi;
+                    SaveLo = LCRLo;
                     LCRHi >>= 1;
-                    if ((temp_c & 0x01) == 0x01)
-                        LCRHi |= 0x80;
-                    if ((temp_b & 0x01) == 0x01)
+                    LCRLo >>= 1;
+                    if ((SaveHi & 0x01) == 0x01)
+                        LCRLo |= 0x80;
+                    if ((SaveLo & 0x01) == 0x01)
                     {
-                        LCRLo ^= POLY16_L;
                         LCRHi ^= POLY16_H;
+                        LCRLo ^= POLY16_L;
                     }
                 }
             }
-            return new[] { LCRLo, LCRHi };
+            return new[] { LCRHi, LCRLo };
         }
 
 
         /// <summary>
-        /// This runs on the serial port's thread. m counts bytes across chunks, and a reply is
-        /// handled only when m reaches exactly p (parameter reply) or q (address reply). Five
-        /// bytes that fail the CRC are kept while a longer parameter reply is awaited, as they may
-        /// begin it, and bytes past both lengths are dropped. Invoke waits for the UI thread, so
-        /// m is reset there before the next chunk is read.
+        /// This runs on the serial port's thread. receivedLength counts bytes across chunks, and a
+        /// reply is handled only when it reaches exactly parameterReplyLength or
+        /// addressReplyLength. Five bytes that fail the CRC are kept while a longer parameter reply
+        /// is awaited, as they may begin it, and bytes past both lengths are dropped. Invoke waits
+        /// for the UI thread, so receivedLength is reset there before the next chunk is read.
         /// </summary>
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -436,30 +434,29 @@ namespace ParameterTransfer.Frame
 
             Byte[] TxData = new Byte[dataLen];
             serialPort1.Read(TxData, 0, dataLen);
-            m = m + dataLen;
+            receivedLength = receivedLength + dataLen;
             this.Invoke(new EventHandler(delegate
             {
-                // Once m has been reset to 0, resizing to m trims the old reply away, so the new
-                // chunk is copied from index 0.
-                Array.Resize(ref TxData2, m);
-                TxData.CopyTo(TxData2, m - TxData.Length);
+                // Once receivedLength has been reset to 0, resizing to it trims the old reply away,
+                // so the new chunk is copied from index 0.
+                Array.Resize(ref TxData2, receivedLength);
+                TxData.CopyTo(TxData2, receivedLength - TxData.Length);
                 // The two reply layouts share offsets up to byte 26. In the controllerType layout
                 // the time fields sit 2 bytes earlier, and the night time and mode flags 8 bytes
                 // earlier, matching the reply that is 8 bytes shorter (63 against 71).
-                if (m == p && !controllerType)
+                if (receivedLength == parameterReplyLength && !controllerType)
                 {
-                    byte[] Readwritebyte1 = new byte[p - 2];
+                    byte[] ReplyBody = new byte[parameterReplyLength - 2];
                     for (int a = 0; a < TxData2.Length - 2; a++)
                     {
-                        Readwritebyte1[a] = TxData2[a];
+                        ReplyBody[a] = TxData2[a];
                     }
-                    byte[] Readbyte = new byte[2];
-                    Readbyte[0] = (TxData2[TxData2.Length - 2]); Readbyte[1] = (TxData2[TxData2.Length - 1]);
-                    byte[] Readbyte2 = new byte[2];
-                    Readbyte2 = CRC16_C(Readwritebyte1);
+                    byte[] ReplyCrc = new byte[2];
+                    ReplyCrc[0] = (TxData2[TxData2.Length - 2]); ReplyCrc[1] = (TxData2[TxData2.Length - 1]);
+                    byte[] ExpectedCrc = CRC16_C(ReplyBody);
                     // Received frames put the CRC low byte second-to-last, hence the crossed
                     // comparison with the {high, low} result of CRC16_C.
-                    if ((Readbyte2[0] == Readbyte[1]) && (Readbyte2[1] == Readbyte[0]))//CRC检验
+                    if ((ExpectedCrc[0] == ReplyCrc[1]) && (ExpectedCrc[1] == ReplyCrc[0]))//CRC检验
                     {
                         // Voltages are big-endian hundredths: bytes 0x04, 0xB0 give 1200, shown as
                         // "12.00".
@@ -509,22 +506,21 @@ namespace ParameterTransfer.Frame
                         }
                         MessageBox.Show("读取成功");
                     }
-                    // m is reset whether or not the CRC matched, and a frame with a bad CRC is
-                    // dropped without any message.
-                    m = 0;
+                    // receivedLength is reset whether or not the CRC matched, and a frame with a
+                    // bad CRC is dropped without any message.
+                    receivedLength = 0;
                 }
-                else if (m == p && controllerType)
+                else if (receivedLength == parameterReplyLength && controllerType)
                 {
-                    byte[] Readwritebyte1 = new byte[p - 2];
+                    byte[] ReplyBody = new byte[parameterReplyLength - 2];
                     for (int a = 0; a < TxData2.Length - 2; a++)
                     {
-                        Readwritebyte1[a] = TxData2[a];
+                        ReplyBody[a] = TxData2[a];
                     }
-                    byte[] Readbyte = new byte[2];
-                    Readbyte[0] = (TxData2[TxData2.Length - 2]); Readbyte[1] = (TxData2[TxData2.Length - 1]);
-                    byte[] Readbyte2 = new byte[2];
-                    Readbyte2 = CRC16_C(Readwritebyte1);
-                    if ((Readbyte2[0] == Readbyte[1]) && (Readbyte2[1] == Readbyte[0]))//CRC检验
+                    byte[] ReplyCrc = new byte[2];
+                    ReplyCrc[0] = (TxData2[TxData2.Length - 2]); ReplyCrc[1] = (TxData2[TxData2.Length - 1]);
+                    byte[] ExpectedCrc = CRC16_C(ReplyBody);
+                    if ((ExpectedCrc[0] == ReplyCrc[1]) && (ExpectedCrc[1] == ReplyCrc[0]))//CRC检验
                     {
                         turnOnVoltTextBox.Text = ((TxData2[13] * 256 + TxData2[14]) / 100.0).ToString("0.00");
                         turnOnDelayTextBox.Text = ((TxData2[15] * 256) + TxData2[16]).ToString();
@@ -570,34 +566,33 @@ namespace ParameterTransfer.Frame
                         }
                         MessageBox.Show("读取成功");
                     }
-                    m = 0;
+                    receivedLength = 0;
                 }
-                else if (m == q)
+                else if (receivedLength == addressReplyLength)
                 {
-                    byte[] Readwritebyteh1 = new byte[q - 2];
+                    byte[] ReplyBody = new byte[addressReplyLength - 2];
                     for (int a = 0; a < TxData2.Length - 2; a++)
                     {
-                        Readwritebyteh1[a] = TxData2[a];
+                        ReplyBody[a] = TxData2[a];
                     }
-                    byte[] Readbyteh = new byte[2];
-                    Readbyteh[0] = (TxData2[TxData2.Length - 2]); Readbyteh[1] = (TxData2[TxData2.Length - 1]);
-                    byte[] Readbyteh2 = new byte[2];
-                    Readbyteh2 = CRC16_C(Readwritebyteh1);
-                    if ((Readbyteh2[0] == Readbyteh[1]) && (Readbyteh2[1] == Readbyteh[0]))//CRC检验
+                    byte[] ReplyCrc = new byte[2];
+                    ReplyCrc[0] = (TxData2[TxData2.Length - 2]); ReplyCrc[1] = (TxData2[TxData2.Length - 1]);
+                    byte[] ExpectedCrc = CRC16_C(ReplyBody);
+                    if ((ExpectedCrc[0] == ReplyCrc[1]) && (ExpectedCrc[1] == ReplyCrc[0]))//CRC检验
                     {
                         // Later requests from button1 use this address. Until a valid reply
                         // arrives it stays 1.
                         deviceID = Convert.ToInt32(TxData2[2]);
-                        m = 0;
+                        receivedLength = 0;
                     }
-                    else if (m > p)
+                    else if (receivedLength > parameterReplyLength)
                     {
-                        m = 0;
+                        receivedLength = 0;
                     }
                 }
-                else if (m > p && m > q)
+                else if (receivedLength > parameterReplyLength && receivedLength > addressReplyLength)
                 {
-                    m = 0;
+                    receivedLength = 0;
                 }
             }));
         }
