@@ -138,7 +138,6 @@ namespace ParameterTransfer.Frame
 
 		private bool ValuesInRange()
 		{
-			bool result;
 			try
 			{
 				// Covers all five boxes, so it must stay in step with the bounds arrays.
@@ -151,18 +150,16 @@ namespace ParameterTransfer.Frame
 					if (num < DeviceParameterSettingForm.MinValues[i] || num > DeviceParameterSettingForm.MaxValues[i])
 					{
 						MessageBox.Show(this.CurrentTextBoxes[i].Tag.ToString() + MultiLanguageBunble.GetString("NotInRange"));
-						result = false;
-						return result;
+						return false;
 					}
 				}
-				result = true;
+				return true;
 			}
 			catch
 			{
 				MultiLanguageBunble.ShowMessage("InvalidInput");
-				result = false;
+				return false;
 			}
-			return result;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -82,12 +82,11 @@ namespace ParameterTransfer.Model {
                 return array;
             }
             set {
-                var dataTable = value;
                 // Each group is filled only from addresses inside its register ranges. A group
                 // with any address missing ends up unselected.
-                ControlParameter.Initialize(ReadParameterData(dataTable, Data.ParameterTransfer.ControlParaReg));
-                LoadConfig.Initialize(ReadParameterData(dataTable, Data.ParameterTransfer.LoadConfigReg));
-                LedLoadConfig.Initialize(ReadParameterData(dataTable, Data.ParameterTransfer.LedLoadReg));
+                ControlParameter.Initialize(ReadParameterData(value, Data.ParameterTransfer.ControlParaReg));
+                LoadConfig.Initialize(ReadParameterData(value, Data.ParameterTransfer.LoadConfigReg));
+                LedLoadConfig.Initialize(ReadParameterData(value, Data.ParameterTransfer.LedLoadReg));
                 // 负载配置与LED负载参数地址重叠，设定优先级
                 if (LedLoadConfig.Selected) {
                     // LED load addresses overlap plain load addresses. When both are present, LED

@@ -184,7 +184,7 @@ namespace ParameterTransfer.Model.Data
             warningRecvVolt = floatArray[11];
             lowVoltWarnVolt = floatArray[12];
             lowVoltCutoffVolt = floatArray[13];
-            dischargeLimitVolt = floatArray[14]; ;
+            dischargeLimitVolt = floatArray[14];
             ratedVoltageLevel = data[15];
             equilDuration = data[16];
             raiseDuration = data[17];

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Modbus.Utility;
 using Unme.Common;
-using Data = ParameterTransfer.Model.Data;
 
 namespace ParameterTransfer.Model.Data
 {
